@@ -1,0 +1,15 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace B2BAdmin.ViewModels
+{
+    public class ClientBasicInfoModel
+    {
+        /// <summary>
+        /// Nullable key, so a row can carry no id.
+        /// </summary>
+        [Key]
+        public Guid? Uid { get; set; }
+        public string Name { get; set; }
+    }
+}

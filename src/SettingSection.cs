@@ -1,0 +1,17 @@
+using System;
+
+namespace B2BAdmin.ViewModels
+{
+    /// <summary>
+    /// Marks a setting with the section it is shown under.
+    /// </summary>
+    public class SettingSection : Attribute
+    {
+        public string name;
+
+        public SettingSection(string v)
+        {
+            this.name = v;
+        }
+    }
+}
