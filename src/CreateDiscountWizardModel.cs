@@ -29,7 +29,7 @@ namespace B2BAdmin.ViewModels
         /// Handlers are wired to this collection in the constructor; replacing it through the field
         /// alone would leave the new collection unwatched.
         /// </summary>
-        private ObservableCollection<SalesItem> productList = new ObservableCollection<SalesItem>();
+        private ObservableCollection<SalesItemModel> productList = new ObservableCollection<SalesItemModel>();
         private string discountName;
         private string stickerText = "";
         /// <summary>
@@ -142,7 +142,7 @@ namespace B2BAdmin.ViewModels
         /// The setter raises no DataChanged itself; only later adds or removes in the new list do.
         /// A null value throws when the handler is attached.
         /// </summary>
-        public ObservableCollection<SalesItem> ProductList
+        public ObservableCollection<SalesItemModel> ProductList
         {
             get { return productList; }
             set { 

@@ -10,7 +10,7 @@ namespace B2BAdmin.ViewModels
     /// </summary>
     public class FileUploadResult
     {
-        public List<SalesItem> foundItems { get; set; }
+        public List<SalesItemModel> foundItems { get; set; }
 
         public List<Guid> notFoundUids { get; set; }
 

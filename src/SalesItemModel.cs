@@ -35,7 +35,7 @@ namespace B2BAdmin.ViewModels
         /// </summary>
         public List<string> Groups { get; set; }
         public DateTime CreateDate { get; set; }
-        public List<SalesByClientModel> Sales { get; set; }
+        public List<BestClient> Sales { get; set; }
         public List<SalesItemAttributeValueModel> Attributes { get; set; }
         public string Subname { get; set; }
         /// <summary>
