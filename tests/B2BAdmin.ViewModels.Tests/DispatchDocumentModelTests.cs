@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using System.ComponentModel.DataAnnotations;
-using System.Linq;
 using B2BAdmin.ViewModels.Resources;
 using Xunit;
 
@@ -8,24 +6,34 @@ namespace B2BAdmin.ViewModels.Tests
 {
     public class DispatchDocumentModelTests
     {
-        private static List<ValidationResult> Validate(object model)
-        {
-            var results = new List<ValidationResult>();
-            Validator.TryValidateObject(model, new ValidationContext(model), results, true);
-            return results;
-        }
-
-        private static string MessageFor(List<ValidationResult> results, string member)
-            => results.Single(r => r.MemberNames.Contains(member)).ErrorMessage;
-
         [Fact]
         public void EmptyModel_GivesResourceMessages()
         {
-            var results = Validate(new DispatchDocumentModel());
+            var model = new DispatchDocumentModel();
 
-            Assert.Equal("Polje je obavezno", MessageFor(results, nameof(DispatchDocumentModel.Name)));
+            Assert.Equal("Polje je obavezno", Validation.MessageFor(model, nameof(DispatchDocumentModel.Name)));
             Assert.Equal(EntityFields.Validation_DispatchDocument_WeightTotal,
-                MessageFor(results, nameof(DispatchDocumentModel.WeightTotal)));
+                Validation.MessageFor(model, nameof(DispatchDocumentModel.WeightTotal)));
+        }
+
+        [Fact]
+        public void WeightTotal_OfOne_Passes()
+        {
+            var model = new DispatchDocumentModel { WeightTotal = 1 };
+
+            Assert.Null(Validation.MessageFor(model, nameof(DispatchDocumentModel.WeightTotal)));
+        }
+
+        [Fact]
+        public void Setter_RaisesPropertyChangedWithItsName()
+        {
+            var model = new DispatchDocumentModel();
+            var names = new List<string>();
+            model.PropertyChanged += (sender, e) => names.Add(e.PropertyName);
+
+            model.Street = "Bulevar oslobodjenja";
+
+            Assert.Equal(new[] { nameof(DispatchDocumentModel.Street) }, names);
         }
     }
 }
