@@ -5,10 +5,11 @@ namespace B2BAdmin.ViewModels
     public class Calculus_StanjeArtiklaModel
     {
         /// <summary>
-        /// Stock rows keyed by warehouse identifier alone, not by item.
+        /// Stock rows keyed by warehouse identifier and item identifier.
         /// </summary>
         [Key]
         public string WarehouseIdentifier { get; set; }
+        [Key]
         public string ItemIdentifier { get; set; }
         public string ItemName { get; set; }
         public string UnitMeasure { get; set; }

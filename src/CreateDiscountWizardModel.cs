@@ -99,7 +99,7 @@ namespace B2BAdmin.ViewModels
 
         /// <summary>
         /// Writes backing fields directly, so no DataChanged or PropertyChanged fires for these
-        /// values. SelectAllProducts and AddedClients are not copied.
+        /// values. AddedClients is not copied.
         /// </summary>
         public void CopyFrom(CreateDiscountWizardModel loaded)
         {
@@ -118,17 +118,17 @@ namespace B2BAdmin.ViewModels
             validToProductCount = loaded.ValidToProductCount;
             totalPriceWhenValueInRange = loaded.TotalPriceWhenValueInRange;
             percentageWhenValueInRange = loaded.PercentageWhenValueInRange;
+            selectAllProducts = loaded.SelectAllProducts;
             // The list is shared with the loaded model, not copied, so later edits to either model
             // show in both.
+            productList.CollectionChanged -= ProductList_CollectionChanged;
             productList = loaded.ProductList;
             campaignId = loaded.CampaignId;
             selectedCampaignId = loaded.SelectedCampaignId;
             campaignName = loaded.CampaignName;
             discountDurationFrom = loaded.DiscountDurationFrom;
             discountDurationTo = loaded.DiscountDurationTo;
-            // Going through the setter here hooks the change handler onto the loaded list. If the
-            // same list is later assigned again, it gets a second handler and each change fires
-            // DataChanged twice.
+            // Going through the setter here hooks the change handler onto the loaded list.
             ProductList = loaded.ProductList;
         }
 
@@ -146,6 +146,7 @@ namespace B2BAdmin.ViewModels
         {
             get { return productList; }
             set { 
+                productList.CollectionChanged -= ProductList_CollectionChanged;
                 productList = value;
                 ProductList.CollectionChanged += ProductList_CollectionChanged;
             }

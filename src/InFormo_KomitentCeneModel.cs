@@ -10,10 +10,11 @@ namespace B2BAdmin.ViewModels
     public class InFormo_KomitentCeneModel
     {
         /// <summary>
-        /// Keyed on the customer code alone, although one customer has many product rows.
+        /// Keyed on the customer code and the product code, as one customer has many product rows.
         /// </summary>
         [Key]
         public string KomSifra { get; set; }
+        [Key]
         public string RobaSifra { get; set; }
         public string RobaSifraKodKom { get; set; }
         public string RobaNaziv { get; set; }

@@ -8,11 +8,12 @@ namespace B2BAdmin.ViewModels
     public class InFormo_RobaStanjeModel
     {
         /// <summary>
-        /// Keyed on the location code alone, though each location holds many products.
+        /// Keyed on the location code and the product code, as each location holds many products.
         /// </summary>
         [Key]
         public string LokacijaSifra { get; set; }
         public string LokacijaNaziv { get; set; }
+        [Key]
         public string RobaSifra { get; set; }
         public string Kolicina { get; set; }
         public string Rezervisano { get; set; }

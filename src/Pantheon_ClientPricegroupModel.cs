@@ -9,6 +9,7 @@ namespace B2BAdmin.ViewModels
     {
         [Key]
         public string ClientId { get; set; }
+        [Key]
         public string ProductId { get; set; }
         public string CurrencyId { get; set; }
         public string Price { get; set; }

@@ -9,10 +9,11 @@ namespace B2BAdmin.ViewModels
     public class Pantheon_ExchangeRateModel
     {
         /// <summary>
-        /// Date alone is the key, though several currencies share a date.
+        /// Date and currency make the key, as several currencies share a date.
         /// </summary>
         [Key]
         public DateTime? Date { get; set; }
+        [Key]
         public string CurrencyId { get; set; }
         public decimal? ExcangeRate { get; set; }
 

@@ -8,10 +8,11 @@ namespace B2BAdmin.ViewModels
     public class Pantheon_ProductstockModel
     {
         /// <summary>
-        /// Keyed on the warehouse alone, though each warehouse holds many products.
+        /// Keyed on the warehouse and the product, as each warehouse holds many products.
         /// </summary>
         [Key]
         public string WarehouseId { get; set; }
+        [Key]
         public string ProductId { get; set; }
         public decimal? Stock { get; set; }
         public decimal? Available { get; set; }

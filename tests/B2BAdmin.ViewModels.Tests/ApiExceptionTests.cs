@@ -9,8 +9,12 @@ namespace B2BAdmin.ViewModels.Tests
         public void ErrorCode_ComesFromSubclassElseGeneralError()
         {
             var priceInRange = new PriceDefinedInRangeException();
-            Assert.Equal(ApiErrorType.Error, priceInRange.ErrorCode);
+            Assert.Equal(ApiErrorType.PriceAlreadyDefinedInRange, priceInRange.ErrorCode);
             Assert.Equal("Error_DuplicatePriceInRange", priceInRange.Message);
+
+            var priceType = new PriceTypeAlreadyDefinedException();
+            Assert.Equal(ApiErrorType.PriceTypeAlreadyDefined, priceType.ErrorCode);
+            Assert.NotEqual(priceInRange.Message, priceType.Message);
 
             Assert.Equal(ApiErrorType.GeneralError, new ApiException("Greska").ErrorCode);
         }

@@ -54,6 +54,7 @@ namespace B2BAdmin.ViewModels.Tests
                 DiscountTypeId = DiscountType.OrderValueDiscount,
                 DiscountValue = 15,
                 CouponCode = "ZIMA",
+                SelectAllProducts = true,
                 DiscountDurationTo = new DateTime(2027, 1, 31)
             };
             var copy = new CreateDiscountWizardModel();
@@ -63,6 +64,7 @@ namespace B2BAdmin.ViewModels.Tests
             Assert.Equal(DiscountType.OrderValueDiscount, copy.DiscountTypeId);
             Assert.Equal(15, copy.DiscountValue);
             Assert.Equal("ZIMA", copy.CouponCode);
+            Assert.True(copy.SelectAllProducts);
             Assert.Equal(new DateTime(2027, 1, 31), copy.DiscountDurationTo);
             Assert.Same(loaded.ProductList, copy.ProductList);
 

@@ -455,14 +455,14 @@ namespace B2BAdmin.ViewModels.Core
         /// <summary>
         /// The message is a key-like text such as "Error_DuplicatePriceInRange", not a sentence.
         /// </summary>
-        public PriceDefinedInRangeException() : base(ApiErrorType.Error, "Error_DuplicatePriceInRange")
+        public PriceDefinedInRangeException() : base(ApiErrorType.PriceAlreadyDefinedInRange, "Error_DuplicatePriceInRange")
         {
         }
     }
 
     public class PriceTypeAlreadyDefinedException : ApiException
     {
-        public PriceTypeAlreadyDefinedException() : base(ApiErrorType.Error, "Error_DuplicatePriceInRange")
+        public PriceTypeAlreadyDefinedException() : base(ApiErrorType.PriceTypeAlreadyDefined, "Error_DuplicatePriceType")
         {
         }
     }
