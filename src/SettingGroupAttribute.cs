@@ -9,9 +9,9 @@ namespace B2BAdmin.ViewModels
     {
         public string name;
 
-        public SettingGroupAttribute(string v)
+        public SettingGroupAttribute(string name)
         {
-            this.name = v;
+            this.name = name;
         }
     }
 

@@ -9,9 +9,9 @@ namespace B2BAdmin.ViewModels
     {
         public string name;
 
-        public SettingSection(string v)
+        public SettingSection(string name)
         {
-            this.name = v;
+            this.name = name;
         }
     }
 }

@@ -8,9 +8,9 @@ namespace B2BAdmin.ViewModels
     public class SiteSettingsKey : Attribute
     {
         public string name;
-        public SiteSettingsKey(string v)
+        public SiteSettingsKey(string name)
         {
-            this.name = v;
+            this.name = name;
         }
     }
 
@@ -20,9 +20,9 @@ namespace B2BAdmin.ViewModels
     public class PathSettingsKey : Attribute
     {
         public string name;
-        public PathSettingsKey(string v)
+        public PathSettingsKey(string name)
         {
-            this.name = v;
+            this.name = name;
         }
     }
 }
