@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
+using B2BAdmin.ViewModels.Core;
 using Newtonsoft.Json;
 
 namespace B2BAdmin.ViewModels
@@ -98,11 +99,11 @@ namespace B2BAdmin.ViewModels
             {
                 switch (DocumentType)
                 {
-                    case 0:
+                    case (short)enDocumentType.Invoice:
                         return "DOCUMENT_TYPE_INVOICE";
-                    case 6:
+                    case (short)enDocumentType.PurchaseOrder:
                         return "DOCUMENT_TYPE_ORDER";
-                    case 11:
+                    case (short)enDocumentType.Subscription:
                         return "DOCUMENT_TYPE_SUBSCRIPTION";
                     case 1901:
                         return "DOCUMENT_TYPE_CLAIMS";

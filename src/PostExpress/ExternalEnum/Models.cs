@@ -58,7 +58,7 @@ namespace B2BAdmin.ViewModels.PostExpress.ExternalEntities
             Username = System.Environment.GetEnvironmentVariable("ProviderUsername");
             Password = System.Environment.GetEnvironmentVariable("ProviderPassword");
             Jezik = System.Environment.GetEnvironmentVariable("ProviderLanguage");
-            IdTipUredjaja = 1;
+            IdTipUredjaja = (int)ExternalEnum.TipUredjaja.Racunar;
             // The device fields describe the machine running this code. The IP address is always
             // the loopback address, not a real network address.
             NazivUredjaja = System.Environment.MachineName;
